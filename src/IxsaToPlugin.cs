@@ -2440,6 +2440,10 @@ namespace IxsaTo
         // ============================
         // Configuration Watcher
         // ============================
+        // Kept for the plugin's lifetime: a watcher that nothing references can be collected,
+        // and it then stops raising events.
+        private FileSystemWatcher _watcher;
+
         private void SetupWatcher()
         {
             // Filters on the bare file name, so only this plugin's own config file raises events.
@@ -2461,6 +2465,7 @@ namespace IxsaTo
             // only be used from the main thread.
             watcher.SynchronizingObject = ThreadingHelper.SynchronizingObject;
             watcher.EnableRaisingEvents = true;
+            _watcher = watcher;
         }
 
         /// <summary>
