@@ -19,8 +19,6 @@ namespace IxsaTo.Tests
             _plugin = plugin;
         }
 
-        private static Projectile Meteor() => Prefab("projectile_meteordrazgul").GetComponent<Projectile>();
-
         private static void AssertMeteorFollowsConfig()
         {
             Projectile meteor = Meteor();

@@ -45,6 +45,8 @@ namespace IxsaTo.Tests
 
         public static Character Character(string name) => Prefab(name).GetComponent<Character>();
 
+        public static Projectile Meteor() => Prefab("projectile_meteordrazgul").GetComponent<Projectile>();
+
         /// <summary>Polls until the condition holds; these machines are slow and noisy.</summary>
         public static bool WaitUntil(Func<bool> condition)
         {

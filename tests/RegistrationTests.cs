@@ -88,6 +88,7 @@ namespace IxsaTo.Tests
 
             Item trophy = Item("RB_TROPHYORC");
             Assert.Equal(("Warsong Orc Trophy", "Trofeo de Orco Grito de Guerra"), (trophy.Name.Texts["English"], trophy.Name.Texts["Spanish"]));
+            Assert.Equal("La cabeza cortada de un feroz Orco Grito de Guerra.", trophy.Description.Texts["Spanish"]);
         }
 
         [Fact]
@@ -130,7 +131,7 @@ namespace IxsaTo.Tests
             Assert.Superset(new[] { "projectile_meteordrazgul", "RB_ORCDEATH", "sfx_LION_alerted", "vfx_Lion_death",
                 "spawn_rootsarachne", "fx_RB_DRAZGUL_protect" }.ToHashSet(), prefabs.ToHashSet());
 
-            Projectile meteor = Prefab("projectile_meteordrazgul").GetComponent<Projectile>();
+            Projectile meteor = Meteor();
             Assert.Equal((40f, 120f, 50f, 50f), (meteor.m_damage.m_blunt, meteor.m_damage.m_fire, meteor.m_damage.m_chop, meteor.m_damage.m_pickaxe));
             Assert.Equal((5f, 100f, 8f), (meteor.m_aoe, meteor.m_attackForce, meteor.m_ttl));
         }
