@@ -87,14 +87,16 @@ public class Projectile : MonoBehaviour
 
 public class Heightmap
 {
+    // Flags: the plug-in joins biomes with | (frost elves spawn in Mountain | DeepNorth).
+    [System.Flags]
     public enum Biome
     {
-        Swamp,
-        Mountain,
-        BlackForest,
-        Plains,
-        AshLands,
-        DeepNorth,
-        Mistlands
+        Swamp = 1,
+        Mountain = 2,
+        BlackForest = 4,
+        Plains = 8,
+        AshLands = 16,
+        DeepNorth = 32,
+        Mistlands = 64
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using CreatureManager;
@@ -40,6 +41,9 @@ namespace IxsaTo.Tests
 
             Creature frostwolf = Creature("RB_ORCFROSTWOLFCLAN");
             Assert.Equal((Heightmap.Biome.Mountain, 100f, 2000f), (frostwolf.Biome, frostwolf.RequiredAltitude.Min, frostwolf.RequiredAltitude.Max));
+            // Biomes joined with | are kept each in its own right, and no other biome joins them.
+            Heightmap.Biome frostElf = Creature("RB_FrostElf").Biome;
+            Assert.Equal(new[] { Heightmap.Biome.Mountain, Heightmap.Biome.DeepNorth }, Enum.GetValues<Heightmap.Biome>().Where(b => frostElf.HasFlag(b)));
 
             // The cubs are made, but have no config entries of their own.
             string config = File.ReadAllText(_plugin.ConfigPath);
