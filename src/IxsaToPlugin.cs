@@ -786,7 +786,7 @@ namespace IxsaTo
 
             {
                 // RB_BLEENDINGHOLLOWScout
-                CreatureManager.Creature rb_bloodFoldscout = new CreatureManager.Creature("tellerel", "RB_BLEENDINGHOLLOWScout", "assets")
+                CreatureManager.Creature rb_bleendinghollowscout = new CreatureManager.Creature("tellerel", "RB_BLEENDINGHOLLOWScout", "assets")
                 {
                     ConfigurationEnabled = true,
                     CanSpawn = true,
@@ -809,27 +809,27 @@ namespace IxsaTo
                     AttackImmediately = false,
                     Maximum = 2
                 };
-                rb_bloodFoldscout.Localize().English("Bleeding Hollow Scout").Spanish("Explorador Foso Sangrante");
+                rb_bleendinghollowscout.Localize().English("Bleeding Hollow Scout").Spanish("Explorador Foso Sangrante");
 
-                rb_bloodFoldscout.Drops["FishCooked"].Amount = new CreatureManager.Range(1, 1);
-                rb_bloodFoldscout.Drops["FishCooked"].DropChance = 20.0f;
-                rb_bloodFoldscout.Drops["ElderBark"].Amount = new CreatureManager.Range(2, 2);
-                rb_bloodFoldscout.Drops["ElderBark"].DropChance = 20.0f;
-                rb_bloodFoldscout.Drops["Bloodbag"].Amount = new CreatureManager.Range(1, 1);
-                rb_bloodFoldscout.Drops["Bloodbag"].DropChance = 20.0f;
-                rb_bloodFoldscout.Drops["MeadPoisonResist"].Amount = new CreatureManager.Range(1, 1);
-                rb_bloodFoldscout.Drops["MeadPoisonResist"].DropChance = 8.0f;
-                rb_bloodFoldscout.Drops["RB_TROPHYORCBLEENDINGHOLLOWScout"].Amount = new CreatureManager.Range(1, 1);
-                rb_bloodFoldscout.Drops["RB_TROPHYORCBLEENDINGHOLLOWScout"].DropChance = 5.0f;
+                rb_bleendinghollowscout.Drops["FishCooked"].Amount = new CreatureManager.Range(1, 1);
+                rb_bleendinghollowscout.Drops["FishCooked"].DropChance = 20.0f;
+                rb_bleendinghollowscout.Drops["ElderBark"].Amount = new CreatureManager.Range(2, 2);
+                rb_bleendinghollowscout.Drops["ElderBark"].DropChance = 20.0f;
+                rb_bleendinghollowscout.Drops["Bloodbag"].Amount = new CreatureManager.Range(1, 1);
+                rb_bleendinghollowscout.Drops["Bloodbag"].DropChance = 20.0f;
+                rb_bleendinghollowscout.Drops["MeadPoisonResist"].Amount = new CreatureManager.Range(1, 1);
+                rb_bleendinghollowscout.Drops["MeadPoisonResist"].DropChance = 8.0f;
+                rb_bleendinghollowscout.Drops["RB_TROPHYORCBLEENDINGHOLLOWScout"].Amount = new CreatureManager.Range(1, 1);
+                rb_bleendinghollowscout.Drops["RB_TROPHYORCBLEENDINGHOLLOWScout"].DropChance = 5.0f;
 
-                _rbBleendingHollowScout = rb_bloodFoldscout;
-                DisableHuntPlayer(rb_bloodFoldscout);
-                PieceManager.MaterialReplacer.RegisterArmoredHumanoidForShaderSwap(rb_bloodFoldscout.Prefab);
+                _rbBleendingHollowScout = rb_bleendinghollowscout;
+                DisableHuntPlayer(rb_bleendinghollowscout);
+                PieceManager.MaterialReplacer.RegisterArmoredHumanoidForShaderSwap(rb_bleendinghollowscout.Prefab);
             }
 
             {
                 // RB_FROSTWOLFCLANScout
-                CreatureManager.Creature rb_naxxScout = new CreatureManager.Creature("tellerel", "RB_FROSTWOLFCLANScout", "assets")
+                CreatureManager.Creature rb_frostwolfclanscout = new CreatureManager.Creature("tellerel", "RB_FROSTWOLFCLANScout", "assets")
                 {
                     ConfigurationEnabled = true,
                     CanSpawn = true,
@@ -852,27 +852,27 @@ namespace IxsaTo
                     AttackImmediately = false,
                     Maximum = 2
                 };
-                rb_naxxScout.Localize().English("Frostwolf Scout").Spanish("Explorador Lobo Gélido");
+                rb_frostwolfclanscout.Localize().English("Frostwolf Scout").Spanish("Explorador Lobo Gélido");
 
-                rb_naxxScout.Drops["CookedWolfMeat"].Amount = new CreatureManager.Range(1, 1);
-                rb_naxxScout.Drops["CookedWolfMeat"].DropChance = 20.0f;
-                rb_naxxScout.Drops["Obsidian"].Amount = new CreatureManager.Range(2, 2);
-                rb_naxxScout.Drops["Obsidian"].DropChance = 20.0f;
-                rb_naxxScout.Drops["WolfPelt"].Amount = new CreatureManager.Range(1, 1);
-                rb_naxxScout.Drops["WolfPelt"].DropChance = 20.0f;
-                rb_naxxScout.Drops["MeadFrostResist"].Amount = new CreatureManager.Range(1, 1);
-                rb_naxxScout.Drops["MeadFrostResist"].DropChance = 8.0f;
-                rb_naxxScout.Drops["RB_TROPHYORCFROSTWOLFSCOUTCLAN"].Amount = new CreatureManager.Range(1, 1);
-                rb_naxxScout.Drops["RB_TROPHYORCFROSTWOLFSCOUTCLAN"].DropChance = 5.0f;
+                rb_frostwolfclanscout.Drops["CookedWolfMeat"].Amount = new CreatureManager.Range(1, 1);
+                rb_frostwolfclanscout.Drops["CookedWolfMeat"].DropChance = 20.0f;
+                rb_frostwolfclanscout.Drops["Obsidian"].Amount = new CreatureManager.Range(2, 2);
+                rb_frostwolfclanscout.Drops["Obsidian"].DropChance = 20.0f;
+                rb_frostwolfclanscout.Drops["WolfPelt"].Amount = new CreatureManager.Range(1, 1);
+                rb_frostwolfclanscout.Drops["WolfPelt"].DropChance = 20.0f;
+                rb_frostwolfclanscout.Drops["MeadFrostResist"].Amount = new CreatureManager.Range(1, 1);
+                rb_frostwolfclanscout.Drops["MeadFrostResist"].DropChance = 8.0f;
+                rb_frostwolfclanscout.Drops["RB_TROPHYORCFROSTWOLFSCOUTCLAN"].Amount = new CreatureManager.Range(1, 1);
+                rb_frostwolfclanscout.Drops["RB_TROPHYORCFROSTWOLFSCOUTCLAN"].DropChance = 5.0f;
 
-                _rbFrostwolfClanScout = rb_naxxScout;
-                DisableHuntPlayer(rb_naxxScout);
-                PieceManager.MaterialReplacer.RegisterArmoredHumanoidForShaderSwap(rb_naxxScout.Prefab);
+                _rbFrostwolfClanScout = rb_frostwolfclanscout;
+                DisableHuntPlayer(rb_frostwolfclanscout);
+                PieceManager.MaterialReplacer.RegisterArmoredHumanoidForShaderSwap(rb_frostwolfclanscout.Prefab);
             }
 
             {
                 // RB_BLACKROCKScout
-                CreatureManager.Creature rb_xsScout = new CreatureManager.Creature("tellerel", "RB_BLACKROCKScout", "assets")
+                CreatureManager.Creature rb_blackrockscout = new CreatureManager.Creature("tellerel", "RB_BLACKROCKScout", "assets")
                 {
                     ConfigurationEnabled = true,
                     CanSpawn = true,
@@ -895,26 +895,26 @@ namespace IxsaTo
                     AttackImmediately = false,
                     Maximum = 2
                 };
-                rb_xsScout.Localize().English("Blackrock Scout").Spanish("Explorador Roca Negra");
+                rb_blackrockscout.Localize().English("Blackrock Scout").Spanish("Explorador Roca Negra");
 
-                rb_xsScout.Drops["CookedAsksvinMeat"].Amount = new CreatureManager.Range(1, 1);
-                rb_xsScout.Drops["CookedAsksvinMeat"].DropChance = 20.0f;
-                rb_xsScout.Drops["Blackwood"].Amount = new CreatureManager.Range(2, 2);
-                rb_xsScout.Drops["Blackwood"].DropChance = 20.0f;
-                rb_xsScout.Drops["SpiceAshlands"].Amount = new CreatureManager.Range(1, 1);
-                rb_xsScout.Drops["SpiceAshlands"].DropChance = 5.0f;
-                rb_xsScout.Drops["BarleyWine"].Amount = new CreatureManager.Range(1, 1);
-                rb_xsScout.Drops["BarleyWine"].DropChance = 8.0f;
-                rb_xsScout.Drops["RB_TROPHYORCBLACKROCKSCOUT"].Amount = new CreatureManager.Range(1, 1);
-                rb_xsScout.Drops["RB_TROPHYORCBLACKROCKSCOUT"].DropChance = 5.0f;
+                rb_blackrockscout.Drops["CookedAsksvinMeat"].Amount = new CreatureManager.Range(1, 1);
+                rb_blackrockscout.Drops["CookedAsksvinMeat"].DropChance = 20.0f;
+                rb_blackrockscout.Drops["Blackwood"].Amount = new CreatureManager.Range(2, 2);
+                rb_blackrockscout.Drops["Blackwood"].DropChance = 20.0f;
+                rb_blackrockscout.Drops["SpiceAshlands"].Amount = new CreatureManager.Range(1, 1);
+                rb_blackrockscout.Drops["SpiceAshlands"].DropChance = 5.0f;
+                rb_blackrockscout.Drops["BarleyWine"].Amount = new CreatureManager.Range(1, 1);
+                rb_blackrockscout.Drops["BarleyWine"].DropChance = 8.0f;
+                rb_blackrockscout.Drops["RB_TROPHYORCBLACKROCKSCOUT"].Amount = new CreatureManager.Range(1, 1);
+                rb_blackrockscout.Drops["RB_TROPHYORCBLACKROCKSCOUT"].DropChance = 5.0f;
 
-                _rbBlackrockScout = rb_xsScout;
-                DisableHuntPlayer(rb_xsScout);
-                PieceManager.MaterialReplacer.RegisterArmoredHumanoidForShaderSwap(rb_xsScout.Prefab);
+                _rbBlackrockScout = rb_blackrockscout;
+                DisableHuntPlayer(rb_blackrockscout);
+                PieceManager.MaterialReplacer.RegisterArmoredHumanoidForShaderSwap(rb_blackrockscout.Prefab);
             }
             {
                 // RB_SHATTERDHANDScout
-                CreatureManager.Creature rb_eitriScout = new CreatureManager.Creature("tellerel", "RB_SHATTERDHANDScout", "assets")
+                CreatureManager.Creature rb_shatteredhandscout = new CreatureManager.Creature("tellerel", "RB_SHATTERDHANDScout", "assets")
                 {
                     ConfigurationEnabled = true,
                     CanSpawn = true,
@@ -937,22 +937,22 @@ namespace IxsaTo
                     AttackImmediately = false,
                     Maximum = 2
                 };
-                rb_eitriScout.Localize().English("Shattered Hand Scout").Spanish("Explorador Mano Destrozada");
+                rb_shatteredhandscout.Localize().English("Shattered Hand Scout").Spanish("Explorador Mano Destrozada");
 
-                rb_eitriScout.Drops["CookedHareMeat"].Amount = new CreatureManager.Range(1, 1);
-                rb_eitriScout.Drops["CookedHareMeat"].DropChance = 20.0f;
-                rb_eitriScout.Drops["YggdrasilWood"].Amount = new CreatureManager.Range(2, 2);
-                rb_eitriScout.Drops["YggdrasilWood"].DropChance = 20.0f;
-                rb_eitriScout.Drops["Mandible"].Amount = new CreatureManager.Range(1, 1);
-                rb_eitriScout.Drops["Mandible"].DropChance = 20.0f;
-                rb_eitriScout.Drops["MeadHealthMajor"].Amount = new CreatureManager.Range(1, 1);
-                rb_eitriScout.Drops["MeadHealthMajor"].DropChance = 8.0f;
-                rb_eitriScout.Drops["RB_TROPHYORCORCSHATTERDHANDSCOUT"].Amount = new CreatureManager.Range(1, 1);
-                rb_eitriScout.Drops["RB_TROPHYORCORCSHATTERDHANDSCOUT"].DropChance = 5.0f;
+                rb_shatteredhandscout.Drops["CookedHareMeat"].Amount = new CreatureManager.Range(1, 1);
+                rb_shatteredhandscout.Drops["CookedHareMeat"].DropChance = 20.0f;
+                rb_shatteredhandscout.Drops["YggdrasilWood"].Amount = new CreatureManager.Range(2, 2);
+                rb_shatteredhandscout.Drops["YggdrasilWood"].DropChance = 20.0f;
+                rb_shatteredhandscout.Drops["Mandible"].Amount = new CreatureManager.Range(1, 1);
+                rb_shatteredhandscout.Drops["Mandible"].DropChance = 20.0f;
+                rb_shatteredhandscout.Drops["MeadHealthMajor"].Amount = new CreatureManager.Range(1, 1);
+                rb_shatteredhandscout.Drops["MeadHealthMajor"].DropChance = 8.0f;
+                rb_shatteredhandscout.Drops["RB_TROPHYORCORCSHATTERDHANDSCOUT"].Amount = new CreatureManager.Range(1, 1);
+                rb_shatteredhandscout.Drops["RB_TROPHYORCORCSHATTERDHANDSCOUT"].DropChance = 5.0f;
 
-                _rbShatteredHandScout = rb_eitriScout;
-                DisableHuntPlayer(rb_eitriScout);
-                PieceManager.MaterialReplacer.RegisterArmoredHumanoidForShaderSwap(rb_eitriScout.Prefab);
+                _rbShatteredHandScout = rb_shatteredhandscout;
+                DisableHuntPlayer(rb_shatteredhandscout);
+                PieceManager.MaterialReplacer.RegisterArmoredHumanoidForShaderSwap(rb_shatteredhandscout.Prefab);
             }
 
             {
@@ -1368,7 +1368,7 @@ namespace IxsaTo
 
             {
                 // RB_FireElf1
-                CreatureManager.Creature rb_frostelf1 = new CreatureManager.Creature("tellerel", "RB_FireElf1", "assets")
+                CreatureManager.Creature rb_fireelf1 = new CreatureManager.Creature("tellerel", "RB_FireElf1", "assets")
                 {
                     ConfigurationEnabled = true,
                     CanSpawn = true,
@@ -1391,19 +1391,19 @@ namespace IxsaTo
                     AttackImmediately = true,
                     Maximum = 2
                 };
-                rb_frostelf1.Localize().English("Fire Elf Warrior").Spanish("Guerrero Elfo de Fuego");
+                rb_fireelf1.Localize().English("Fire Elf Warrior").Spanish("Guerrero Elfo de Fuego");
 
-                rb_frostelf1.Drops["RB_TrophyFireElf"].Amount = new CreatureManager.Range(1, 1);
-                rb_frostelf1.Drops["RB_TrophyFireElf"].DropChance = 5.0f;
+                rb_fireelf1.Drops["RB_TrophyFireElf"].Amount = new CreatureManager.Range(1, 1);
+                rb_fireelf1.Drops["RB_TrophyFireElf"].DropChance = 5.0f;
 
                 // The local reuses the frost elf's variable name. The braces keep the two apart,
                 // and the field set here is the fire elf's.
-                _rbFireElf1 = rb_frostelf1;
+                _rbFireElf1 = rb_fireelf1;
             }
 
             {
                 // RB_PoisonElf
-                CreatureManager.Creature rb_poisonf = new CreatureManager.Creature("tellerel", "RB_PoisonElf", "assets")
+                CreatureManager.Creature rb_poisonelf = new CreatureManager.Creature("tellerel", "RB_PoisonElf", "assets")
                 {
                     ConfigurationEnabled = true,
                     CanSpawn = true,
@@ -1426,17 +1426,17 @@ namespace IxsaTo
                     AttackImmediately = true,
                     Maximum = 3
                 };
-                rb_poisonf.Localize().English("Poison Elf").Spanish("Elfo Venenoso");
+                rb_poisonelf.Localize().English("Poison Elf").Spanish("Elfo Venenoso");
 
-                rb_poisonf.Drops["RB_TrophyPoisonElf"].Amount = new CreatureManager.Range(1, 1);
-                rb_poisonf.Drops["RB_TrophyPoisonElf"].DropChance = 5.0f;
+                rb_poisonelf.Drops["RB_TrophyPoisonElf"].Amount = new CreatureManager.Range(1, 1);
+                rb_poisonelf.Drops["RB_TrophyPoisonElf"].DropChance = 5.0f;
 
-                _rbPoisonElf = rb_poisonf;
+                _rbPoisonElf = rb_poisonelf;
             }
 
             {
                 // RB_PoisonElf1
-                CreatureManager.Creature rb_poisonf1 = new CreatureManager.Creature("tellerel", "RB_PoisonElf1", "assets")
+                CreatureManager.Creature rb_poisonelf1 = new CreatureManager.Creature("tellerel", "RB_PoisonElf1", "assets")
                 {
                     ConfigurationEnabled = true,
                     CanSpawn = true,
@@ -1459,18 +1459,18 @@ namespace IxsaTo
                     AttackImmediately = true,
                     Maximum = 2
                 };
-                rb_poisonf1.Localize().English("Poison Elf Warrior").Spanish("Guerrero Elfo Venenoso");
+                rb_poisonelf1.Localize().English("Poison Elf Warrior").Spanish("Guerrero Elfo Venenoso");
 
-                rb_poisonf1.Drops["RB_TrophyPoisonElf"].Amount = new CreatureManager.Range(1, 1);
-                rb_poisonf1.Drops["RB_TrophyPoisonElf"].DropChance = 5.0f;
+                rb_poisonelf1.Drops["RB_TrophyPoisonElf"].Amount = new CreatureManager.Range(1, 1);
+                rb_poisonelf1.Drops["RB_TrophyPoisonElf"].DropChance = 5.0f;
 
-                _rbPoisonElf1 = rb_poisonf1;
+                _rbPoisonElf1 = rb_poisonelf1;
             }
 
 
             {
                 // RB_LigthingElf
-                CreatureManager.Creature rb_ningf = new CreatureManager.Creature("tellerel", "RB_LigthingElf", "assets")
+                CreatureManager.Creature rb_ligthingelf = new CreatureManager.Creature("tellerel", "RB_LigthingElf", "assets")
                 {
                     ConfigurationEnabled = true,
                     CanSpawn = true,
@@ -1493,17 +1493,17 @@ namespace IxsaTo
                     AttackImmediately = true,
                     Maximum = 3
                 };
-                rb_ningf.Localize().English("Lightning Elf").Spanish("Elfo del Rayo");
+                rb_ligthingelf.Localize().English("Lightning Elf").Spanish("Elfo del Rayo");
 
-                rb_ningf.Drops["RB_TrophyLigthingElf"].Amount = new CreatureManager.Range(1, 1);
-                rb_ningf.Drops["RB_TrophyLigthingElf"].DropChance = 5.0f;
+                rb_ligthingelf.Drops["RB_TrophyLigthingElf"].Amount = new CreatureManager.Range(1, 1);
+                rb_ligthingelf.Drops["RB_TrophyLigthingElf"].DropChance = 5.0f;
 
-                _rbLigthingElf = rb_ningf;
+                _rbLigthingElf = rb_ligthingelf;
             }
 
             {
                 // RB_LigthingElf1
-                CreatureManager.Creature rb_ningf1 = new CreatureManager.Creature("tellerel", "RB_LigthingElf1", "assets")
+                CreatureManager.Creature rb_ligthingelf1 = new CreatureManager.Creature("tellerel", "RB_LigthingElf1", "assets")
                 {
                     ConfigurationEnabled = true,
                     CanSpawn = true,
@@ -1526,17 +1526,17 @@ namespace IxsaTo
                     AttackImmediately = true,
                     Maximum = 2
                 };
-                rb_ningf1.Localize().English("Lightning Elf Warrior").Spanish("Guerrero Elfo del Rayo");
+                rb_ligthingelf1.Localize().English("Lightning Elf Warrior").Spanish("Guerrero Elfo del Rayo");
 
-                rb_ningf1.Drops["RB_TrophyLigthingElf"].Amount = new CreatureManager.Range(1, 1);
-                rb_ningf1.Drops["RB_TrophyLigthingElf"].DropChance = 5.0f;
+                rb_ligthingelf1.Drops["RB_TrophyLigthingElf"].Amount = new CreatureManager.Range(1, 1);
+                rb_ligthingelf1.Drops["RB_TrophyLigthingElf"].DropChance = 5.0f;
 
-                _rbLigthingElf1 = rb_ningf1;
+                _rbLigthingElf1 = rb_ligthingelf1;
             }
 
             {
                 // RB_SilverStonedwarf
-                CreatureManager.Creature rb_shijif = new CreatureManager.Creature("tellerel", "RB_SilverStonedwarf", "assets")
+                CreatureManager.Creature rb_silverstonedwarf = new CreatureManager.Creature("tellerel", "RB_SilverStonedwarf", "assets")
                 {
                     ConfigurationEnabled = true,
                     CanSpawn = true,
@@ -1559,18 +1559,18 @@ namespace IxsaTo
                     AttackImmediately = true,
                     Maximum = 3
                 };
-                rb_shijif.Localize().English("Silverstone Dwarf").Spanish("Enano Piedra Plateada");
+                rb_silverstonedwarf.Localize().English("Silverstone Dwarf").Spanish("Enano Piedra Plateada");
 
 
-                rb_shijif.Drops["RB_TrophySilverStonedwarf"].Amount = new CreatureManager.Range(1, 1);
-                rb_shijif.Drops["RB_TrophySilverStonedwarf"].DropChance = 5.0f;
+                rb_silverstonedwarf.Drops["RB_TrophySilverStonedwarf"].Amount = new CreatureManager.Range(1, 1);
+                rb_silverstonedwarf.Drops["RB_TrophySilverStonedwarf"].DropChance = 5.0f;
 
-                _rbSilverStonedwarf = rb_shijif;
+                _rbSilverStonedwarf = rb_silverstonedwarf;
             }
 
             {
                 // RB_SilverStonedwarf1
-                CreatureManager.Creature rb_shijif1 = new CreatureManager.Creature("tellerel", "RB_SilverStonedwarf1", "assets")
+                CreatureManager.Creature rb_silverstonedwarf1 = new CreatureManager.Creature("tellerel", "RB_SilverStonedwarf1", "assets")
                 {
                     ConfigurationEnabled = true,
                     CanSpawn = true,
@@ -1593,18 +1593,18 @@ namespace IxsaTo
                     AttackImmediately = true,
                     Maximum = 2
                 };
-                rb_shijif1.Localize().English("Silverstone Dwarf Warrior").Spanish("Guerrero Enano Piedra Plateada");
+                rb_silverstonedwarf1.Localize().English("Silverstone Dwarf Warrior").Spanish("Guerrero Enano Piedra Plateada");
 
 
-                rb_shijif1.Drops["RB_TrophySilverStonedwarf1"].Amount = new CreatureManager.Range(1, 1);
-                rb_shijif1.Drops["RB_TrophySilverStonedwarf1"].DropChance = 5.0f;
+                rb_silverstonedwarf1.Drops["RB_TrophySilverStonedwarf1"].Amount = new CreatureManager.Range(1, 1);
+                rb_silverstonedwarf1.Drops["RB_TrophySilverStonedwarf1"].DropChance = 5.0f;
 
-                _rbSilverStonedwarf1 = rb_shijif1;
+                _rbSilverStonedwarf1 = rb_silverstonedwarf1;
             }
 
             {
                 // RB_SilverStonedwarf2
-                CreatureManager.Creature rb_shijif2 = new CreatureManager.Creature("tellerel", "RB_SilverStonedwarf2", "assets")
+                CreatureManager.Creature rb_silverstonedwarf2 = new CreatureManager.Creature("tellerel", "RB_SilverStonedwarf2", "assets")
                 {
                     ConfigurationEnabled = true,
                     CanSpawn = true,
@@ -1629,18 +1629,18 @@ namespace IxsaTo
                 };
                 // The elite tier spawns alone: GroupSize 1 to 1, Maximum 1, chance 5, checked
                 // every 1800.
-                rb_shijif2.Localize().English("Silverstone Dwarf Elite").Spanish("Élite Enano Piedra Plateada");
+                rb_silverstonedwarf2.Localize().English("Silverstone Dwarf Elite").Spanish("Élite Enano Piedra Plateada");
 
 
-                rb_shijif2.Drops["RB_TrophySilverStonedwarf2"].Amount = new CreatureManager.Range(1, 1);
-                rb_shijif2.Drops["RB_TrophySilverStonedwarf2"].DropChance = 5.0f;
+                rb_silverstonedwarf2.Drops["RB_TrophySilverStonedwarf2"].Amount = new CreatureManager.Range(1, 1);
+                rb_silverstonedwarf2.Drops["RB_TrophySilverStonedwarf2"].DropChance = 5.0f;
 
-                _rbSilverStonedwarf2 = rb_shijif2;
+                _rbSilverStonedwarf2 = rb_silverstonedwarf2;
             }
 
             {
                 // RB_Steelstonedwarf
-                CreatureManager.Creature rb_tiedif = new CreatureManager.Creature("tellerel", "RB_Steelstonedwarf", "assets")
+                CreatureManager.Creature rb_steelstonedwarf = new CreatureManager.Creature("tellerel", "RB_Steelstonedwarf", "assets")
                 {
                     ConfigurationEnabled = true,
                     CanSpawn = true,
@@ -1666,18 +1666,18 @@ namespace IxsaTo
                 // Silverstone dwarves use MountainMonsters and Steelstone dwarves use
                 // MistlandsMonsters, though both spawn in the Mountain biome at altitude 150 to
                 // 2000.
-                rb_tiedif.Localize().English("Steelstone Dwarf").Spanish("Enano de PiedraAcero");
+                rb_steelstonedwarf.Localize().English("Steelstone Dwarf").Spanish("Enano de PiedraAcero");
 
 
-                rb_tiedif.Drops["RB_TrophySteelstonedwarf"].Amount = new CreatureManager.Range(1, 1);
-                rb_tiedif.Drops["RB_TrophySteelstonedwarf"].DropChance = 5.0f;
+                rb_steelstonedwarf.Drops["RB_TrophySteelstonedwarf"].Amount = new CreatureManager.Range(1, 1);
+                rb_steelstonedwarf.Drops["RB_TrophySteelstonedwarf"].DropChance = 5.0f;
 
-                _rbSteelstonedwarf = rb_tiedif;
+                _rbSteelstonedwarf = rb_steelstonedwarf;
             }
 
             {
                 // RB_Steelstonedwarf1
-                CreatureManager.Creature rb_tiedif1 = new CreatureManager.Creature("tellerel", "RB_Steelstonedwarf1", "assets")
+                CreatureManager.Creature rb_steelstonedwarf1 = new CreatureManager.Creature("tellerel", "RB_Steelstonedwarf1", "assets")
                 {
                     ConfigurationEnabled = true,
                     CanSpawn = true,
@@ -1700,18 +1700,18 @@ namespace IxsaTo
                     AttackImmediately = true,
                     Maximum = 2
                 };
-                rb_tiedif1.Localize().English("Steelstone Dwarf Warrior").Spanish("Guerrero Enano de PiedraAcero");
+                rb_steelstonedwarf1.Localize().English("Steelstone Dwarf Warrior").Spanish("Guerrero Enano de PiedraAcero");
 
 
-                rb_tiedif1.Drops["RB_TrophySteelstonedwarf1"].Amount = new CreatureManager.Range(1, 1);
-                rb_tiedif1.Drops["RB_TrophySteelstonedwarf1"].DropChance = 5.0f;
+                rb_steelstonedwarf1.Drops["RB_TrophySteelstonedwarf1"].Amount = new CreatureManager.Range(1, 1);
+                rb_steelstonedwarf1.Drops["RB_TrophySteelstonedwarf1"].DropChance = 5.0f;
 
-                _rbSteelstonedwarf1 = rb_tiedif1;
+                _rbSteelstonedwarf1 = rb_steelstonedwarf1;
             }
 
             {
                 // RB_Steelstonedwarf2
-                CreatureManager.Creature rb_tiedif2 = new CreatureManager.Creature("tellerel", "RB_Steelstonedwarf2", "assets")
+                CreatureManager.Creature rb_steelstonedwarf2 = new CreatureManager.Creature("tellerel", "RB_Steelstonedwarf2", "assets")
                 {
                     ConfigurationEnabled = true,
                     CanSpawn = true,
@@ -1734,13 +1734,13 @@ namespace IxsaTo
                     AttackImmediately = true,
                     Maximum = 1
                 };
-                rb_tiedif2.Localize().English("Steelstone Dwarf Elite").Spanish("Élite Enano de PiedraAcero");
+                rb_steelstonedwarf2.Localize().English("Steelstone Dwarf Elite").Spanish("Élite Enano de PiedraAcero");
 
 
-                rb_tiedif2.Drops["RB_TrophySteelstonedwarf2"].Amount = new CreatureManager.Range(1, 1);
-                rb_tiedif2.Drops["RB_TrophySteelstonedwarf2"].DropChance = 5.0f;
+                rb_steelstonedwarf2.Drops["RB_TrophySteelstonedwarf2"].Amount = new CreatureManager.Range(1, 1);
+                rb_steelstonedwarf2.Drops["RB_TrophySteelstonedwarf2"].DropChance = 5.0f;
 
-                _rbSteelstonedwarf2 = rb_tiedif2;
+                _rbSteelstonedwarf2 = rb_steelstonedwarf2;
             }
 
             //=========Shader Swaps=========
@@ -2009,7 +2009,7 @@ namespace IxsaTo
 
             {
                 // RB_Panthercube
-                CreatureManager.Creature pantchercub = new CreatureManager.Creature(
+                CreatureManager.Creature panthercub = new CreatureManager.Creature(
                     "tellerel",
                     "RB_Panthercube",
                     "assets"
@@ -2036,9 +2036,9 @@ namespace IxsaTo
                     AttackImmediately = false,
                     Maximum = 0
                 };
-                pantchercub.Localize().English("Panther Cub").Spanish("Cachorro de Pantera");
+                panthercub.Localize().English("Panther Cub").Spanish("Cachorro de Pantera");
 
-                _rbPanthercube = pantchercub;  // <-- Guardamos la referencia
+                _rbPanthercube = panthercub;  // <-- Guardamos la referencia
             }
 
 
