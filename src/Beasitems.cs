@@ -226,15 +226,13 @@ namespace IxsaTo
                 .RegisterArmoredHumanoidForShaderSwap(TRB_Orc_Trophy20.Prefab);
 
             // ─── Trofeo_cs ─────────────────────────────────────────────────────────
-            var TRB_Orc_Trophy21 = new ItemManager.Item("tellerel", "RB_TrophySAMURAICHOSOKABE", "assets");
-            // The variable keeps the TRB_Orc_Trophy prefix for samurai, elves, dwarves and beasts
-            // too. Only the id string matters for the lookup.
-            TRB_Orc_Trophy21.Name.English("Chosokabe Samurai Trophy");
-            TRB_Orc_Trophy21.Name.Spanish("Trofeo de Samurái Chosokabe");
-            TRB_Orc_Trophy21.Description.English("The severed head of a proud Chosokabe warrior.");
-            TRB_Orc_Trophy21.Description.Spanish("La cabeza cortada de un orgulloso guerrero Chosokabe.");
-            TRB_Orc_Trophy21.Snapshot(1.3f);
-            var itemDrop21 = TRB_Orc_Trophy21.Prefab.GetComponent<ItemDrop>();
+            var RB_TrophySAMURAICHOSOKABE = new ItemManager.Item("tellerel", "RB_TrophySAMURAICHOSOKABE", "assets");
+            RB_TrophySAMURAICHOSOKABE.Name.English("Chosokabe Samurai Trophy");
+            RB_TrophySAMURAICHOSOKABE.Name.Spanish("Trofeo de Samurái Chosokabe");
+            RB_TrophySAMURAICHOSOKABE.Description.English("The severed head of a proud Chosokabe warrior.");
+            RB_TrophySAMURAICHOSOKABE.Description.Spanish("La cabeza cortada de un orgulloso guerrero Chosokabe.");
+            RB_TrophySAMURAICHOSOKABE.Snapshot(1.3f);
+            var itemDrop21 = RB_TrophySAMURAICHOSOKABE.Prefab.GetComponent<ItemDrop>();
             var shared21 = itemDrop21?.m_itemData?.m_shared;
             if (shared21 != null)
             {
@@ -242,16 +240,16 @@ namespace IxsaTo
                 shared21.m_maxStackSize = 10;
             }
             PieceManager.MaterialReplacer
-                .RegisterArmoredHumanoidForShaderSwap(TRB_Orc_Trophy21.Prefab);
+                .RegisterArmoredHumanoidForShaderSwap(RB_TrophySAMURAICHOSOKABE.Prefab);
 
             // ─── Trofeo_hojo ───────────────────────────────────────────────────────
-            var TRB_Orc_Trophy22 = new ItemManager.Item("tellerel", "RB_TrophySAMURAIHOJO", "assets");
-            TRB_Orc_Trophy22.Name.English("Hojo Samurai Trophy");
-            TRB_Orc_Trophy22.Name.Spanish("Trofeo de Samurái Hojo");
-            TRB_Orc_Trophy22.Description.English("The severed head of a steadfast Hojo warrior.");
-            TRB_Orc_Trophy22.Description.Spanish("La cabeza cortada de un firme guerrero Hojo.");
-            TRB_Orc_Trophy22.Snapshot(1.3f);
-            var itemDrop22 = TRB_Orc_Trophy22.Prefab.GetComponent<ItemDrop>();
+            var RB_TrophySAMURAIHOJO = new ItemManager.Item("tellerel", "RB_TrophySAMURAIHOJO", "assets");
+            RB_TrophySAMURAIHOJO.Name.English("Hojo Samurai Trophy");
+            RB_TrophySAMURAIHOJO.Name.Spanish("Trofeo de Samurái Hojo");
+            RB_TrophySAMURAIHOJO.Description.English("The severed head of a steadfast Hojo warrior.");
+            RB_TrophySAMURAIHOJO.Description.Spanish("La cabeza cortada de un firme guerrero Hojo.");
+            RB_TrophySAMURAIHOJO.Snapshot(1.3f);
+            var itemDrop22 = RB_TrophySAMURAIHOJO.Prefab.GetComponent<ItemDrop>();
             var shared22 = itemDrop22?.m_itemData?.m_shared;
             if (shared22 != null)
             {
@@ -259,16 +257,16 @@ namespace IxsaTo
                 shared22.m_maxStackSize = 10;
             }
             PieceManager.MaterialReplacer
-                .RegisterArmoredHumanoidForShaderSwap(TRB_Orc_Trophy22.Prefab);
+                .RegisterArmoredHumanoidForShaderSwap(RB_TrophySAMURAIHOJO.Prefab);
 
             // ─── Trofeo_oda ────────────────────────────────────────────────────────
-            var TRB_Orc_Trophy24 = new ItemManager.Item("tellerel", "RB_TrophySAMURAIODA", "assets");
-            TRB_Orc_Trophy24.Name.English("Oda Samurai Trophy");
-            TRB_Orc_Trophy24.Name.Spanish("Trofeo de Samurái Oda");
-            TRB_Orc_Trophy24.Description.English("The severed head of a fearsome Oda warrior.");
-            TRB_Orc_Trophy24.Description.Spanish("La cabeza cortada de un temible guerrero Oda.");
-            TRB_Orc_Trophy24.Snapshot(1.3f);
-            var itemDrop24 = TRB_Orc_Trophy24.Prefab.GetComponent<ItemDrop>();
+            var RB_TrophySAMURAIODA = new ItemManager.Item("tellerel", "RB_TrophySAMURAIODA", "assets");
+            RB_TrophySAMURAIODA.Name.English("Oda Samurai Trophy");
+            RB_TrophySAMURAIODA.Name.Spanish("Trofeo de Samurái Oda");
+            RB_TrophySAMURAIODA.Description.English("The severed head of a fearsome Oda warrior.");
+            RB_TrophySAMURAIODA.Description.Spanish("La cabeza cortada de un temible guerrero Oda.");
+            RB_TrophySAMURAIODA.Snapshot(1.3f);
+            var itemDrop24 = RB_TrophySAMURAIODA.Prefab.GetComponent<ItemDrop>();
             var shared24 = itemDrop24?.m_itemData?.m_shared;
             if (shared24 != null)
             {
@@ -276,16 +274,16 @@ namespace IxsaTo
                 shared24.m_maxStackSize = 10;
             }
             PieceManager.MaterialReplacer
-                .RegisterArmoredHumanoidForShaderSwap(TRB_Orc_Trophy24.Prefab);
+                .RegisterArmoredHumanoidForShaderSwap(RB_TrophySAMURAIODA.Prefab);
 
             // ─── Trofeo_shimazu ────────────────────────────────────────────────────
-            var TRB_Orc_Trophy25 = new ItemManager.Item("tellerel", "RB_TrophySAMURAISHIMAZU", "assets");
-            TRB_Orc_Trophy25.Name.English("Shimazu Samurai Trophy");
-            TRB_Orc_Trophy25.Name.Spanish("Trofeo de Samurái Shimazu");
-            TRB_Orc_Trophy25.Description.English("The severed head of a fierce Shimazu warrior.");
-            TRB_Orc_Trophy25.Description.Spanish("La cabeza cortada de un feroz guerrero Shimazu.");
-            TRB_Orc_Trophy25.Snapshot(1.3f);
-            var itemDrop25 = TRB_Orc_Trophy25.Prefab.GetComponent<ItemDrop>();
+            var RB_TrophySAMURAISHIMAZU = new ItemManager.Item("tellerel", "RB_TrophySAMURAISHIMAZU", "assets");
+            RB_TrophySAMURAISHIMAZU.Name.English("Shimazu Samurai Trophy");
+            RB_TrophySAMURAISHIMAZU.Name.Spanish("Trofeo de Samurái Shimazu");
+            RB_TrophySAMURAISHIMAZU.Description.English("The severed head of a fierce Shimazu warrior.");
+            RB_TrophySAMURAISHIMAZU.Description.Spanish("La cabeza cortada de un feroz guerrero Shimazu.");
+            RB_TrophySAMURAISHIMAZU.Snapshot(1.3f);
+            var itemDrop25 = RB_TrophySAMURAISHIMAZU.Prefab.GetComponent<ItemDrop>();
             var shared25 = itemDrop25?.m_itemData?.m_shared;
             if (shared25 != null)
             {
@@ -293,16 +291,16 @@ namespace IxsaTo
                 shared25.m_maxStackSize = 10;
             }
             PieceManager.MaterialReplacer
-                .RegisterArmoredHumanoidForShaderSwap(TRB_Orc_Trophy25.Prefab);
+                .RegisterArmoredHumanoidForShaderSwap(RB_TrophySAMURAISHIMAZU.Prefab);
 
             // ─── Trofeo_takeda ─────────────────────────────────────────────────────
-            var TRB_Orc_Trophy26 = new ItemManager.Item("tellerel", "RB_TrophySAMURAITAKEDA", "assets");
-            TRB_Orc_Trophy26.Name.English("Takeda Samurai Trophy");
-            TRB_Orc_Trophy26.Name.Spanish("Trofeo de Samurái Takeda");
-            TRB_Orc_Trophy26.Description.English("The severed head of a masterful Takeda warrior.");
-            TRB_Orc_Trophy26.Description.Spanish("La cabeza cortada de un magistral guerrero Takeda.");
-            TRB_Orc_Trophy26.Snapshot(1.3f);
-            var itemDrop26 = TRB_Orc_Trophy26.Prefab.GetComponent<ItemDrop>();
+            var RB_TrophySAMURAITAKEDA = new ItemManager.Item("tellerel", "RB_TrophySAMURAITAKEDA", "assets");
+            RB_TrophySAMURAITAKEDA.Name.English("Takeda Samurai Trophy");
+            RB_TrophySAMURAITAKEDA.Name.Spanish("Trofeo de Samurái Takeda");
+            RB_TrophySAMURAITAKEDA.Description.English("The severed head of a masterful Takeda warrior.");
+            RB_TrophySAMURAITAKEDA.Description.Spanish("La cabeza cortada de un magistral guerrero Takeda.");
+            RB_TrophySAMURAITAKEDA.Snapshot(1.3f);
+            var itemDrop26 = RB_TrophySAMURAITAKEDA.Prefab.GetComponent<ItemDrop>();
             var shared26 = itemDrop26?.m_itemData?.m_shared;
             if (shared26 != null)
             {
@@ -310,18 +308,18 @@ namespace IxsaTo
                 shared26.m_maxStackSize = 10;
             }
             PieceManager.MaterialReplacer
-                .RegisterArmoredHumanoidForShaderSwap(TRB_Orc_Trophy26.Prefab);
+                .RegisterArmoredHumanoidForShaderSwap(RB_TrophySAMURAITAKEDA.Prefab);
 
             // ─── Trofeo_elf ────────────────────────────────────────────────────────
-            var TRB_Orc_Trophy27 = new ItemManager.Item("tellerel", "RB_TrophyElf1", "assets");
+            var RB_TrophyElf1 = new ItemManager.Item("tellerel", "RB_TrophyElf1", "assets");
             // "RB_TrophyElf1" and the "RB_TrophyElf" below are two separate items, the Elf and the
             // Elf Warrior. They must not be merged.
-            TRB_Orc_Trophy27.Name.English("Elf Trophy");
-            TRB_Orc_Trophy27.Name.Spanish("Trofeo de Elfo");
-            TRB_Orc_Trophy27.Description.English("The head of a fierce Elf.");
-            TRB_Orc_Trophy27.Description.Spanish("La cabeza de un feroz Elfo.");
-            TRB_Orc_Trophy27.Snapshot(1.3f);
-            var itemDrop27 = TRB_Orc_Trophy27.Prefab.GetComponent<ItemDrop>();
+            RB_TrophyElf1.Name.English("Elf Trophy");
+            RB_TrophyElf1.Name.Spanish("Trofeo de Elfo");
+            RB_TrophyElf1.Description.English("The head of a fierce Elf.");
+            RB_TrophyElf1.Description.Spanish("La cabeza de un feroz Elfo.");
+            RB_TrophyElf1.Snapshot(1.3f);
+            var itemDrop27 = RB_TrophyElf1.Prefab.GetComponent<ItemDrop>();
             var shared27 = itemDrop27?.m_itemData?.m_shared;
             if (shared27 != null)
             {
@@ -329,18 +327,18 @@ namespace IxsaTo
                 shared27.m_maxStackSize = 10;
             }
             PieceManager.MaterialReplacer
-                .RegisterArmoredHumanoidForShaderSwap(TRB_Orc_Trophy27.Prefab);
+                .RegisterArmoredHumanoidForShaderSwap(RB_TrophyElf1.Prefab);
 
             // ─── Trofeo_elf_ ───────────────────────────────────────────────────────
-            var TRB_Orc_Trophy28 = new ItemManager.Item("tellerel", "RB_TrophyElf", "assets");
+            var RB_TrophyElf = new ItemManager.Item("tellerel", "RB_TrophyElf", "assets");
             // This is the Elf Warrior trophy, the unnumbered id, distinct from "RB_TrophyElf1"
             // above.
-            TRB_Orc_Trophy28.Name.English("Elf Warrior Trophy");
-            TRB_Orc_Trophy28.Name.Spanish("Trofeo de Elfo Guerrero");
-            TRB_Orc_Trophy28.Description.English("The head of a swift Elf warrior.");
-            TRB_Orc_Trophy28.Description.Spanish("La cabeza de un ágil Elfo Guerrero.");
-            TRB_Orc_Trophy28.Snapshot(1.3f);
-            var itemDrop28 = TRB_Orc_Trophy28.Prefab.GetComponent<ItemDrop>();
+            RB_TrophyElf.Name.English("Elf Warrior Trophy");
+            RB_TrophyElf.Name.Spanish("Trofeo de Elfo Guerrero");
+            RB_TrophyElf.Description.English("The head of a swift Elf warrior.");
+            RB_TrophyElf.Description.Spanish("La cabeza de un ágil Elfo Guerrero.");
+            RB_TrophyElf.Snapshot(1.3f);
+            var itemDrop28 = RB_TrophyElf.Prefab.GetComponent<ItemDrop>();
             var shared28 = itemDrop28?.m_itemData?.m_shared;
             if (shared28 != null)
             {
@@ -348,16 +346,16 @@ namespace IxsaTo
                 shared28.m_maxStackSize = 10;
             }
             PieceManager.MaterialReplacer
-                .RegisterArmoredHumanoidForShaderSwap(TRB_Orc_Trophy28.Prefab);
+                .RegisterArmoredHumanoidForShaderSwap(RB_TrophyElf.Prefab);
 
             // ─── Trofeo_elf_ frost─────────────────────────────────────────────────
-            var TRB_Orc_Trophy29 = new ItemManager.Item("tellerel", "RB_TrophyFrostElf", "assets");
-            TRB_Orc_Trophy29.Name.English("Frost Elf Trophy");
-            TRB_Orc_Trophy29.Name.Spanish("Trofeo de Elfo de Escarcha");
-            TRB_Orc_Trophy29.Description.English("The head of a chilling Frost Elf.");
-            TRB_Orc_Trophy29.Description.Spanish("La cabeza de un gélido Elfo de Escarcha.");
-            TRB_Orc_Trophy29.Snapshot(1.3f);
-            var itemDrop29 = TRB_Orc_Trophy29.Prefab.GetComponent<ItemDrop>();
+            var RB_TrophyFrostElf = new ItemManager.Item("tellerel", "RB_TrophyFrostElf", "assets");
+            RB_TrophyFrostElf.Name.English("Frost Elf Trophy");
+            RB_TrophyFrostElf.Name.Spanish("Trofeo de Elfo de Escarcha");
+            RB_TrophyFrostElf.Description.English("The head of a chilling Frost Elf.");
+            RB_TrophyFrostElf.Description.Spanish("La cabeza de un gélido Elfo de Escarcha.");
+            RB_TrophyFrostElf.Snapshot(1.3f);
+            var itemDrop29 = RB_TrophyFrostElf.Prefab.GetComponent<ItemDrop>();
             var shared29 = itemDrop29?.m_itemData?.m_shared;
             if (shared29 != null)
             {
@@ -365,16 +363,16 @@ namespace IxsaTo
                 shared29.m_maxStackSize = 10;
             }
             PieceManager.MaterialReplacer
-                .RegisterArmoredHumanoidForShaderSwap(TRB_Orc_Trophy29.Prefab);
+                .RegisterArmoredHumanoidForShaderSwap(RB_TrophyFrostElf.Prefab);
 
             // ─── Trofeo_elf_ fire──────────────────────────────────────────────────
-            var TRB_Orc_Trophy30 = new ItemManager.Item("tellerel", "RB_TrophyFireElf", "assets");
-            TRB_Orc_Trophy30.Name.English("Fire Elf Trophy");
-            TRB_Orc_Trophy30.Name.Spanish("Trofeo de Elfo de Fuego");
-            TRB_Orc_Trophy30.Description.English("The head of a blazing Fire Elf.");
-            TRB_Orc_Trophy30.Description.Spanish("La cabeza de un ardiente Elfo de Fuego.");
-            TRB_Orc_Trophy30.Snapshot(1.3f);
-            var itemDrop30 = TRB_Orc_Trophy30.Prefab.GetComponent<ItemDrop>();
+            var RB_TrophyFireElf = new ItemManager.Item("tellerel", "RB_TrophyFireElf", "assets");
+            RB_TrophyFireElf.Name.English("Fire Elf Trophy");
+            RB_TrophyFireElf.Name.Spanish("Trofeo de Elfo de Fuego");
+            RB_TrophyFireElf.Description.English("The head of a blazing Fire Elf.");
+            RB_TrophyFireElf.Description.Spanish("La cabeza de un ardiente Elfo de Fuego.");
+            RB_TrophyFireElf.Snapshot(1.3f);
+            var itemDrop30 = RB_TrophyFireElf.Prefab.GetComponent<ItemDrop>();
             var shared30 = itemDrop30?.m_itemData?.m_shared;
             if (shared30 != null)
             {
@@ -382,18 +380,18 @@ namespace IxsaTo
                 shared30.m_maxStackSize = 10;
             }
             PieceManager.MaterialReplacer
-                .RegisterArmoredHumanoidForShaderSwap(TRB_Orc_Trophy30.Prefab);
+                .RegisterArmoredHumanoidForShaderSwap(RB_TrophyFireElf.Prefab);
 
             // ─── Trofeo_elf_ ligther───────────────────────────────────────────────
-            var TRB_Orc_Trophy31 = new ItemManager.Item("tellerel", "RB_TrophyLigthingElf", "assets");
+            var RB_TrophyLigthingElf = new ItemManager.Item("tellerel", "RB_TrophyLigthingElf", "assets");
             // The display text says "Lightning", but the id keeps the bundle's "Ligthing"
             // spelling.
-            TRB_Orc_Trophy31.Name.English("Lightning Elf Trophy");
-            TRB_Orc_Trophy31.Name.Spanish("Trofeo de Elfo del Rayo");
-            TRB_Orc_Trophy31.Description.English("The head of a crackling Lightning Elf.");
-            TRB_Orc_Trophy31.Description.Spanish("La cabeza de un chispeante Elfo del Rayo.");
-            TRB_Orc_Trophy31.Snapshot(1.3f);
-            var itemDrop31 = TRB_Orc_Trophy31.Prefab.GetComponent<ItemDrop>();
+            RB_TrophyLigthingElf.Name.English("Lightning Elf Trophy");
+            RB_TrophyLigthingElf.Name.Spanish("Trofeo de Elfo del Rayo");
+            RB_TrophyLigthingElf.Description.English("The head of a crackling Lightning Elf.");
+            RB_TrophyLigthingElf.Description.Spanish("La cabeza de un chispeante Elfo del Rayo.");
+            RB_TrophyLigthingElf.Snapshot(1.3f);
+            var itemDrop31 = RB_TrophyLigthingElf.Prefab.GetComponent<ItemDrop>();
             var shared31 = itemDrop31?.m_itemData?.m_shared;
             if (shared31 != null)
             {
@@ -401,16 +399,16 @@ namespace IxsaTo
                 shared31.m_maxStackSize = 10;
             }
             PieceManager.MaterialReplacer
-                .RegisterArmoredHumanoidForShaderSwap(TRB_Orc_Trophy31.Prefab);
+                .RegisterArmoredHumanoidForShaderSwap(RB_TrophyLigthingElf.Prefab);
 
             // ─── Trofeo_Elf_ Poison───────────────────────────────────────────────
-            var TRB_Orc_Trophy32 = new ItemManager.Item("tellerel", "RB_TrophyPoisonElf", "assets");
-            TRB_Orc_Trophy32.Name.English("Poison Elf Trophy");
-            TRB_Orc_Trophy32.Name.Spanish("Trofeo de Elfo Venenoso");
-            TRB_Orc_Trophy32.Description.English("The head of a toxic Poison Elf.");
-            TRB_Orc_Trophy32.Description.Spanish("La cabeza de un tóxico Elfo Venenoso.");
-            TRB_Orc_Trophy32.Snapshot(1.3f);
-            var itemDrop32 = TRB_Orc_Trophy32.Prefab.GetComponent<ItemDrop>();
+            var RB_TrophyPoisonElf = new ItemManager.Item("tellerel", "RB_TrophyPoisonElf", "assets");
+            RB_TrophyPoisonElf.Name.English("Poison Elf Trophy");
+            RB_TrophyPoisonElf.Name.Spanish("Trofeo de Elfo Venenoso");
+            RB_TrophyPoisonElf.Description.English("The head of a toxic Poison Elf.");
+            RB_TrophyPoisonElf.Description.Spanish("La cabeza de un tóxico Elfo Venenoso.");
+            RB_TrophyPoisonElf.Snapshot(1.3f);
+            var itemDrop32 = RB_TrophyPoisonElf.Prefab.GetComponent<ItemDrop>();
             var shared32 = itemDrop32?.m_itemData?.m_shared;
             if (shared32 != null)
             {
@@ -418,18 +416,18 @@ namespace IxsaTo
                 shared32.m_maxStackSize = 10;
             }
             PieceManager.MaterialReplacer
-                .RegisterArmoredHumanoidForShaderSwap(TRB_Orc_Trophy32.Prefab);
+                .RegisterArmoredHumanoidForShaderSwap(RB_TrophyPoisonElf.Prefab);
 
             // ─── Trofeo_steelstonedwarf ──────────────────────────────────────────
-            var TRB_Orc_Trophy33 = new ItemManager.Item("tellerel", "RB_TrophySteelstonedwarf", "assets");
+            var RB_TrophySteelstonedwarf = new ItemManager.Item("tellerel", "RB_TrophySteelstonedwarf", "assets");
             // The Steelstone trophies come in three ids: no suffix, 1 and 2. Each is a separate
             // item with its own texts.
-            TRB_Orc_Trophy33.Name.English("Steelstone Dwarf Trophy");
-            TRB_Orc_Trophy33.Name.Spanish("Trofeo de Enano de Piedra de Acero");
-            TRB_Orc_Trophy33.Description.English("The head of a hardened Steel Stone Dwarf.");
-            TRB_Orc_Trophy33.Description.Spanish("La cabeza de un curtido Enano de Piedra de Acero.");
-            TRB_Orc_Trophy33.Snapshot(1.3f);
-            var itemDrop33 = TRB_Orc_Trophy33.Prefab.GetComponent<ItemDrop>();
+            RB_TrophySteelstonedwarf.Name.English("Steelstone Dwarf Trophy");
+            RB_TrophySteelstonedwarf.Name.Spanish("Trofeo de Enano de Piedra de Acero");
+            RB_TrophySteelstonedwarf.Description.English("The head of a hardened Steel Stone Dwarf.");
+            RB_TrophySteelstonedwarf.Description.Spanish("La cabeza de un curtido Enano de Piedra de Acero.");
+            RB_TrophySteelstonedwarf.Snapshot(1.3f);
+            var itemDrop33 = RB_TrophySteelstonedwarf.Prefab.GetComponent<ItemDrop>();
             var shared33 = itemDrop33?.m_itemData?.m_shared;
             if (shared33 != null)
             {
@@ -437,16 +435,16 @@ namespace IxsaTo
                 shared33.m_maxStackSize = 10;
             }
             PieceManager.MaterialReplacer
-                .RegisterArmoredHumanoidForShaderSwap(TRB_Orc_Trophy33.Prefab);
+                .RegisterArmoredHumanoidForShaderSwap(RB_TrophySteelstonedwarf.Prefab);
 
             // ─── Trofeo_silverstonedwarf1 ─────────────────────────────────────────
-            var TRB_Orc_Trophy34 = new ItemManager.Item("tellerel", "RB_TrophySilverStonedwarf1", "assets");
-            TRB_Orc_Trophy34.Name.English("Silverstone Dwarf Warrior Trophy");
-            TRB_Orc_Trophy34.Name.Spanish("Trofeo de Guerrero Enano Plateado");
-            TRB_Orc_Trophy34.Description.English("The head of a fierce Silver Stone Dwarf Warrior.");
-            TRB_Orc_Trophy34.Description.Spanish("La cabeza de un feroz Guerrero Enano Plateado.");
-            TRB_Orc_Trophy34.Snapshot(1.3f);
-            var itemDrop34 = TRB_Orc_Trophy34.Prefab.GetComponent<ItemDrop>();
+            var RB_TrophySilverStonedwarf1 = new ItemManager.Item("tellerel", "RB_TrophySilverStonedwarf1", "assets");
+            RB_TrophySilverStonedwarf1.Name.English("Silverstone Dwarf Warrior Trophy");
+            RB_TrophySilverStonedwarf1.Name.Spanish("Trofeo de Guerrero Enano Plateado");
+            RB_TrophySilverStonedwarf1.Description.English("The head of a fierce Silver Stone Dwarf Warrior.");
+            RB_TrophySilverStonedwarf1.Description.Spanish("La cabeza de un feroz Guerrero Enano Plateado.");
+            RB_TrophySilverStonedwarf1.Snapshot(1.3f);
+            var itemDrop34 = RB_TrophySilverStonedwarf1.Prefab.GetComponent<ItemDrop>();
             var shared34 = itemDrop34?.m_itemData?.m_shared;
             if (shared34 != null)
             {
@@ -454,16 +452,16 @@ namespace IxsaTo
                 shared34.m_maxStackSize = 10;
             }
             PieceManager.MaterialReplacer
-                .RegisterArmoredHumanoidForShaderSwap(TRB_Orc_Trophy34.Prefab);
+                .RegisterArmoredHumanoidForShaderSwap(RB_TrophySilverStonedwarf1.Prefab);
 
             // ─── Trofeo_silverstonedwarf2 ─────────────────────────────────────────
-            var TRB_Orc_Trophy35 = new ItemManager.Item("tellerel", "RB_TrophySilverStonedwarf2", "assets");
-            TRB_Orc_Trophy35.Name.English("Silverstone Dwarf Elite Trophy");
-            TRB_Orc_Trophy35.Name.Spanish("Trofeo de Élite Enano Plateado");
-            TRB_Orc_Trophy35.Description.English("The imposing head of a Silver Stone Dwarf Elite.");
-            TRB_Orc_Trophy35.Description.Spanish("La imponente cabeza de un Élite Enano Plateado.");
-            TRB_Orc_Trophy35.Snapshot(1.3f);
-            var itemDrop35 = TRB_Orc_Trophy35.Prefab.GetComponent<ItemDrop>();
+            var RB_TrophySilverStonedwarf2 = new ItemManager.Item("tellerel", "RB_TrophySilverStonedwarf2", "assets");
+            RB_TrophySilverStonedwarf2.Name.English("Silverstone Dwarf Elite Trophy");
+            RB_TrophySilverStonedwarf2.Name.Spanish("Trofeo de Élite Enano Plateado");
+            RB_TrophySilverStonedwarf2.Description.English("The imposing head of a Silver Stone Dwarf Elite.");
+            RB_TrophySilverStonedwarf2.Description.Spanish("La imponente cabeza de un Élite Enano Plateado.");
+            RB_TrophySilverStonedwarf2.Snapshot(1.3f);
+            var itemDrop35 = RB_TrophySilverStonedwarf2.Prefab.GetComponent<ItemDrop>();
             var shared35 = itemDrop35?.m_itemData?.m_shared;
             if (shared35 != null)
             {
@@ -471,16 +469,16 @@ namespace IxsaTo
                 shared35.m_maxStackSize = 10;
             }
             PieceManager.MaterialReplacer
-                .RegisterArmoredHumanoidForShaderSwap(TRB_Orc_Trophy35.Prefab);
+                .RegisterArmoredHumanoidForShaderSwap(RB_TrophySilverStonedwarf2.Prefab);
 
             // ─── Trofeo_steelstonedwarf1 ──────────────────────────────────────────
-            var TRB_Orc_Trophy36 = new ItemManager.Item("tellerel", "RB_TrophySteelstonedwarf1", "assets");
-            TRB_Orc_Trophy36.Name.English("Steelstone Dwarf Warrior Trophy");
-            TRB_Orc_Trophy36.Name.Spanish("Trofeo de Guerrero Enano de Acero");
-            TRB_Orc_Trophy36.Description.English("The head of a relentless Steel Stone Dwarf Warrior.");
-            TRB_Orc_Trophy36.Description.Spanish("La cabeza de un implacable Guerrero Enano de Acero.");
-            TRB_Orc_Trophy36.Snapshot(1.3f);
-            var itemDrop36 = TRB_Orc_Trophy36.Prefab.GetComponent<ItemDrop>();
+            var RB_TrophySteelstonedwarf1 = new ItemManager.Item("tellerel", "RB_TrophySteelstonedwarf1", "assets");
+            RB_TrophySteelstonedwarf1.Name.English("Steelstone Dwarf Warrior Trophy");
+            RB_TrophySteelstonedwarf1.Name.Spanish("Trofeo de Guerrero Enano de Acero");
+            RB_TrophySteelstonedwarf1.Description.English("The head of a relentless Steel Stone Dwarf Warrior.");
+            RB_TrophySteelstonedwarf1.Description.Spanish("La cabeza de un implacable Guerrero Enano de Acero.");
+            RB_TrophySteelstonedwarf1.Snapshot(1.3f);
+            var itemDrop36 = RB_TrophySteelstonedwarf1.Prefab.GetComponent<ItemDrop>();
             var shared36 = itemDrop36?.m_itemData?.m_shared;
             if (shared36 != null)
             {
@@ -488,16 +486,16 @@ namespace IxsaTo
                 shared36.m_maxStackSize = 10;
             }
             PieceManager.MaterialReplacer
-                .RegisterArmoredHumanoidForShaderSwap(TRB_Orc_Trophy36.Prefab);
+                .RegisterArmoredHumanoidForShaderSwap(RB_TrophySteelstonedwarf1.Prefab);
 
             // ─── Trofeo_steelstonedwarf2 ──────────────────────────────────────────
-            var TRB_Orc_Trophy37 = new ItemManager.Item("tellerel", "RB_TrophySteelstonedwarf2", "assets");
-            TRB_Orc_Trophy37.Name.English("Steelstone Dwarf Elite Trophy");
-            TRB_Orc_Trophy37.Name.Spanish("Trofeo de Élite Enano de Acero");
-            TRB_Orc_Trophy37.Description.English("The fearsome head of a Steel Stone Dwarf Elite.");
-            TRB_Orc_Trophy37.Description.Spanish("La temible cabeza de un Élite Enano de Acero.");
-            TRB_Orc_Trophy37.Snapshot(1.3f);
-            var itemDrop37 = TRB_Orc_Trophy37.Prefab.GetComponent<ItemDrop>();
+            var RB_TrophySteelstonedwarf2 = new ItemManager.Item("tellerel", "RB_TrophySteelstonedwarf2", "assets");
+            RB_TrophySteelstonedwarf2.Name.English("Steelstone Dwarf Elite Trophy");
+            RB_TrophySteelstonedwarf2.Name.Spanish("Trofeo de Élite Enano de Acero");
+            RB_TrophySteelstonedwarf2.Description.English("The fearsome head of a Steel Stone Dwarf Elite.");
+            RB_TrophySteelstonedwarf2.Description.Spanish("La temible cabeza de un Élite Enano de Acero.");
+            RB_TrophySteelstonedwarf2.Snapshot(1.3f);
+            var itemDrop37 = RB_TrophySteelstonedwarf2.Prefab.GetComponent<ItemDrop>();
             var shared37 = itemDrop37?.m_itemData?.m_shared;
             if (shared37 != null)
             {
@@ -505,16 +503,16 @@ namespace IxsaTo
                 shared37.m_maxStackSize = 10;
             }
             PieceManager.MaterialReplacer
-                .RegisterArmoredHumanoidForShaderSwap(TRB_Orc_Trophy37.Prefab);
+                .RegisterArmoredHumanoidForShaderSwap(RB_TrophySteelstonedwarf2.Prefab);
 
             // ─── Trofeo_silverstonedwarf ──────────────────────────────────────────
-            var TRB_Orc_Trophy38 = new ItemManager.Item("tellerel", "RB_TrophySilverStonedwarf", "assets");
-            TRB_Orc_Trophy38.Name.English("Silverstone Dwarf Trophy");
-            TRB_Orc_Trophy38.Name.Spanish("Trofeo de Enano de Piedra Plateada");
-            TRB_Orc_Trophy38.Description.English("The head of a sturdy Silver Stone Dwarf from the high mountains.");
-            TRB_Orc_Trophy38.Description.Spanish("La cabeza de un robusto Enano de Piedra Plateada de las altas montañas.");
-            TRB_Orc_Trophy38.Snapshot(1.3f);
-            var itemDrop38 = TRB_Orc_Trophy38.Prefab.GetComponent<ItemDrop>();
+            var RB_TrophySilverStonedwarf = new ItemManager.Item("tellerel", "RB_TrophySilverStonedwarf", "assets");
+            RB_TrophySilverStonedwarf.Name.English("Silverstone Dwarf Trophy");
+            RB_TrophySilverStonedwarf.Name.Spanish("Trofeo de Enano de Piedra Plateada");
+            RB_TrophySilverStonedwarf.Description.English("The head of a sturdy Silver Stone Dwarf from the high mountains.");
+            RB_TrophySilverStonedwarf.Description.Spanish("La cabeza de un robusto Enano de Piedra Plateada de las altas montañas.");
+            RB_TrophySilverStonedwarf.Snapshot(1.3f);
+            var itemDrop38 = RB_TrophySilverStonedwarf.Prefab.GetComponent<ItemDrop>();
             var shared38 = itemDrop38?.m_itemData?.m_shared;
             if (shared38 != null)
             {
@@ -522,18 +520,18 @@ namespace IxsaTo
                 shared38.m_maxStackSize = 10;
             }
             PieceManager.MaterialReplacer
-                .RegisterArmoredHumanoidForShaderSwap(TRB_Orc_Trophy38.Prefab);
+                .RegisterArmoredHumanoidForShaderSwap(RB_TrophySilverStonedwarf.Prefab);
 
             // ─── Trofeo_Jaguar ────────────────────────────────────────────────────
-            var TRB_Orc_Trophy39 = new ItemManager.Item("tellerel", "RB_TrophyJaguar", "assets");
+            var RB_TrophyJaguar = new ItemManager.Item("tellerel", "RB_TrophyJaguar", "assets");
             // The beast trophies start here. Unlike the humanoid trophies, none of them registers
             // for the shader swap.
-            TRB_Orc_Trophy39.Name.English("Jaguar Trophy");
-            TRB_Orc_Trophy39.Name.Spanish("Trofeo de Jaguar");
-            TRB_Orc_Trophy39.Description.English("The fierce head of a jaguar, a silent predator of the mountains.");
-            TRB_Orc_Trophy39.Description.Spanish("La feroz cabeza de un jaguar, un depredador silencioso de las montañas.");
-            TRB_Orc_Trophy39.Snapshot(1.3f);
-            var itemDrop39 = TRB_Orc_Trophy39.Prefab.GetComponent<ItemDrop>();
+            RB_TrophyJaguar.Name.English("Jaguar Trophy");
+            RB_TrophyJaguar.Name.Spanish("Trofeo de Jaguar");
+            RB_TrophyJaguar.Description.English("The fierce head of a jaguar, a silent predator of the mountains.");
+            RB_TrophyJaguar.Description.Spanish("La feroz cabeza de un jaguar, un depredador silencioso de las montañas.");
+            RB_TrophyJaguar.Snapshot(1.3f);
+            var itemDrop39 = RB_TrophyJaguar.Prefab.GetComponent<ItemDrop>();
             var shared39 = itemDrop39?.m_itemData?.m_shared;
             if (shared39 != null)
             {
@@ -543,15 +541,15 @@ namespace IxsaTo
             }
 
             // ─── Trofeo_WereWolf────────────────────────────────────────────────────────
-            var TRB_Orc_Trophy40 = new ItemManager.Item("tellerel", "RB_TrophyWereWolf", "assets");
+            var RB_TrophyWereWolf = new ItemManager.Item("tellerel", "RB_TrophyWereWolf", "assets");
             // The werewolf trophy follows the beast pattern: stats set, no shader swap
             // registration.
-            TRB_Orc_Trophy40.Name.English("Werewolf Trophy");
-            TRB_Orc_Trophy40.Name.Spanish("Trofeo de Hombre Lobo");
-            TRB_Orc_Trophy40.Description.English("The severed head of a fearsome werewolf, its fangs still bared.");
-            TRB_Orc_Trophy40.Description.Spanish("La cabeza decapitada de un temible hombre lobo, con sus colmillos aún al descubierto.");
-            TRB_Orc_Trophy40.Snapshot(1.3f);
-            var itemDrop40 = TRB_Orc_Trophy40.Prefab.GetComponent<ItemDrop>();
+            RB_TrophyWereWolf.Name.English("Werewolf Trophy");
+            RB_TrophyWereWolf.Name.Spanish("Trofeo de Hombre Lobo");
+            RB_TrophyWereWolf.Description.English("The severed head of a fearsome werewolf, its fangs still bared.");
+            RB_TrophyWereWolf.Description.Spanish("La cabeza decapitada de un temible hombre lobo, con sus colmillos aún al descubierto.");
+            RB_TrophyWereWolf.Snapshot(1.3f);
+            var itemDrop40 = RB_TrophyWereWolf.Prefab.GetComponent<ItemDrop>();
             var shared40 = itemDrop40?.m_itemData?.m_shared;
             if (shared40 != null)
             {
@@ -559,13 +557,13 @@ namespace IxsaTo
                 shared40.m_maxStackSize = 10;
             }
             // ─── Trofeo_Arachne────────────────────────────────────────────────────
-            var TRB_Orc_Trophy41 = new ItemManager.Item("tellerel", "RB_TrophyARACHNE", "assets");
-            TRB_Orc_Trophy41.Name.English("Arachne Trophy");
-            TRB_Orc_Trophy41.Name.Spanish("Trofeo de Aracne");
-            TRB_Orc_Trophy41.Description.English("The terrifying head of an Arachne, its many eyes staring into the void.");
-            TRB_Orc_Trophy41.Description.Spanish("La terrorífica cabeza de una Aracne, con sus múltiples ojos mirando al vacío.");
-            TRB_Orc_Trophy41.Snapshot(1.3f);
-            var itemDrop41 = TRB_Orc_Trophy41.Prefab.GetComponent<ItemDrop>();
+            var RB_TrophyARACHNE = new ItemManager.Item("tellerel", "RB_TrophyARACHNE", "assets");
+            RB_TrophyARACHNE.Name.English("Arachne Trophy");
+            RB_TrophyARACHNE.Name.Spanish("Trofeo de Aracne");
+            RB_TrophyARACHNE.Description.English("The terrifying head of an Arachne, its many eyes staring into the void.");
+            RB_TrophyARACHNE.Description.Spanish("La terrorífica cabeza de una Aracne, con sus múltiples ojos mirando al vacío.");
+            RB_TrophyARACHNE.Snapshot(1.3f);
+            var itemDrop41 = RB_TrophyARACHNE.Prefab.GetComponent<ItemDrop>();
             var shared41 = itemDrop41?.m_itemData?.m_shared;
             if (shared41 != null)
             {
@@ -574,13 +572,13 @@ namespace IxsaTo
             }
 
             // ─── Trofeo_Panther ──────────────────────────────────────────────────────
-            var TRB_Orc_Trophy42 = new ItemManager.Item("tellerel", "RB_TrophyPanther", "assets");
-            TRB_Orc_Trophy42.Name.English("Panther Trophy");
-            TRB_Orc_Trophy42.Name.Spanish("Trofeo de Pantera");
-            TRB_Orc_Trophy42.Description.English("The shadowy head of a black panther, swift and deadly.");
-            TRB_Orc_Trophy42.Description.Spanish("La sombría cabeza de una pantera negra, rápida y letal.");
-            TRB_Orc_Trophy42.Snapshot(1.3f);
-            var itemDrop42 = TRB_Orc_Trophy42.Prefab.GetComponent<ItemDrop>();
+            var RB_TrophyPanther = new ItemManager.Item("tellerel", "RB_TrophyPanther", "assets");
+            RB_TrophyPanther.Name.English("Panther Trophy");
+            RB_TrophyPanther.Name.Spanish("Trofeo de Pantera");
+            RB_TrophyPanther.Description.English("The shadowy head of a black panther, swift and deadly.");
+            RB_TrophyPanther.Description.Spanish("La sombría cabeza de una pantera negra, rápida y letal.");
+            RB_TrophyPanther.Snapshot(1.3f);
+            var itemDrop42 = RB_TrophyPanther.Prefab.GetComponent<ItemDrop>();
             var shared42 = itemDrop42?.m_itemData?.m_shared;
             if (shared42 != null)
             {
@@ -589,13 +587,13 @@ namespace IxsaTo
             }
 
             // ─── Trofeo_Lioness ──────────────────────────────────────────────────────
-            var TRB_Orc_Trophy43 = new ItemManager.Item("tellerel", "RB_TrophyLioness", "assets");
-            TRB_Orc_Trophy43.Name.English("Lioness Trophy");
-            TRB_Orc_Trophy43.Name.Spanish("Trofeo de Leona");
-            TRB_Orc_Trophy43.Description.English("The proud head of a lioness, a relentless hunter of the plains.");
-            TRB_Orc_Trophy43.Description.Spanish("La orgullosa cabeza de una leona, una cazadora implacable de las planicies.");
-            TRB_Orc_Trophy43.Snapshot(1.3f);
-            var itemDrop43 = TRB_Orc_Trophy43.Prefab.GetComponent<ItemDrop>();
+            var RB_TrophyLioness = new ItemManager.Item("tellerel", "RB_TrophyLioness", "assets");
+            RB_TrophyLioness.Name.English("Lioness Trophy");
+            RB_TrophyLioness.Name.Spanish("Trofeo de Leona");
+            RB_TrophyLioness.Description.English("The proud head of a lioness, a relentless hunter of the plains.");
+            RB_TrophyLioness.Description.Spanish("La orgullosa cabeza de una leona, una cazadora implacable de las planicies.");
+            RB_TrophyLioness.Snapshot(1.3f);
+            var itemDrop43 = RB_TrophyLioness.Prefab.GetComponent<ItemDrop>();
             var shared43 = itemDrop43?.m_itemData?.m_shared;
             if (shared43 != null)
             {
@@ -604,13 +602,13 @@ namespace IxsaTo
             }
 
             // ─── Trofeo_LionessWhite ─────────────────────────────────────────────────
-            var TRB_Orc_Trophy44 = new ItemManager.Item("tellerel", "RB_TrophyLionessWhite", "assets");
-            TRB_Orc_Trophy44.Name.English("White Lioness Trophy");
-            TRB_Orc_Trophy44.Name.Spanish("Trofeo de Leona Blanca");
-            TRB_Orc_Trophy44.Description.English("The rare head of a white lioness, a symbol of elegance and power.");
-            TRB_Orc_Trophy44.Description.Spanish("La rara cabeza de una leona blanca, símbolo de elegancia y poder.");
-            TRB_Orc_Trophy44.Snapshot(1.3f);
-            var itemDrop44 = TRB_Orc_Trophy44.Prefab.GetComponent<ItemDrop>();
+            var RB_TrophyLionessWhite = new ItemManager.Item("tellerel", "RB_TrophyLionessWhite", "assets");
+            RB_TrophyLionessWhite.Name.English("White Lioness Trophy");
+            RB_TrophyLionessWhite.Name.Spanish("Trofeo de Leona Blanca");
+            RB_TrophyLionessWhite.Description.English("The rare head of a white lioness, a symbol of elegance and power.");
+            RB_TrophyLionessWhite.Description.Spanish("La rara cabeza de una leona blanca, símbolo de elegancia y poder.");
+            RB_TrophyLionessWhite.Snapshot(1.3f);
+            var itemDrop44 = RB_TrophyLionessWhite.Prefab.GetComponent<ItemDrop>();
             var shared44 = itemDrop44?.m_itemData?.m_shared;
             if (shared44 != null)
             {
@@ -619,13 +617,13 @@ namespace IxsaTo
             }
 
             // ─── Trofeo_Lion ─────────────────────────────────────────────────────────
-            var TRB_Orc_Trophy45 = new ItemManager.Item("tellerel", "RB_TrophyLion", "assets");
-            TRB_Orc_Trophy45.Name.English("Lion Trophy");
-            TRB_Orc_Trophy45.Name.Spanish("Trofeo de León");
-            TRB_Orc_Trophy45.Description.English("The mighty head of a male lion, ruler of the plains.");
-            TRB_Orc_Trophy45.Description.Spanish("La poderosa cabeza de un león macho, gobernante de las planicies.");
-            TRB_Orc_Trophy45.Snapshot(1.3f);
-            var itemDrop45 = TRB_Orc_Trophy45.Prefab.GetComponent<ItemDrop>();
+            var RB_TrophyLion = new ItemManager.Item("tellerel", "RB_TrophyLion", "assets");
+            RB_TrophyLion.Name.English("Lion Trophy");
+            RB_TrophyLion.Name.Spanish("Trofeo de León");
+            RB_TrophyLion.Description.English("The mighty head of a male lion, ruler of the plains.");
+            RB_TrophyLion.Description.Spanish("La poderosa cabeza de un león macho, gobernante de las planicies.");
+            RB_TrophyLion.Snapshot(1.3f);
+            var itemDrop45 = RB_TrophyLion.Prefab.GetComponent<ItemDrop>();
             var shared45 = itemDrop45?.m_itemData?.m_shared;
             if (shared45 != null)
             {
@@ -634,13 +632,13 @@ namespace IxsaTo
             }
 
             // ─── Trofeo_LionScar ────────────────────────────────────────────────────
-            var TRB_Orc_Trophy46 = new ItemManager.Item("tellerel", "RB_TrophyLionScar", "assets");
-            TRB_Orc_Trophy46.Name.English("Scar Lion Trophy");
-            TRB_Orc_Trophy46.Name.Spanish("Trofeo de León Cicatriz");
-            TRB_Orc_Trophy46.Description.English("The scarred head of a battle-hardened lion.");
-            TRB_Orc_Trophy46.Description.Spanish("La cabeza marcada de un león curtido en batalla.");
-            TRB_Orc_Trophy46.Snapshot(1.3f);
-            var itemDrop46 = TRB_Orc_Trophy46.Prefab.GetComponent<ItemDrop>();
+            var RB_TrophyLionScar = new ItemManager.Item("tellerel", "RB_TrophyLionScar", "assets");
+            RB_TrophyLionScar.Name.English("Scar Lion Trophy");
+            RB_TrophyLionScar.Name.Spanish("Trofeo de León Cicatriz");
+            RB_TrophyLionScar.Description.English("The scarred head of a battle-hardened lion.");
+            RB_TrophyLionScar.Description.Spanish("La cabeza marcada de un león curtido en batalla.");
+            RB_TrophyLionScar.Snapshot(1.3f);
+            var itemDrop46 = RB_TrophyLionScar.Prefab.GetComponent<ItemDrop>();
             var shared46 = itemDrop46?.m_itemData?.m_shared;
             if (shared46 != null)
             {
@@ -649,13 +647,13 @@ namespace IxsaTo
             }
 
             // ─── Trofeo_LionWhite ─────────────────────────────────────────────────
-            var TRB_Orc_Trophy47 = new ItemManager.Item("tellerel", "RB_TrophyLionWhite", "assets");
-            TRB_Orc_Trophy47.Name.English("White Lion Trophy");
-            TRB_Orc_Trophy47.Name.Spanish("Trofeo de León Blanco");
-            TRB_Orc_Trophy47.Description.English("The legendary head of a white lion, a rare king of the plains.");
-            TRB_Orc_Trophy47.Description.Spanish("La legendaria cabeza de un león blanco, un raro rey de las planicies.");
-            TRB_Orc_Trophy47.Snapshot(1.3f);
-            var itemDrop47 = TRB_Orc_Trophy47.Prefab.GetComponent<ItemDrop>();
+            var RB_TrophyLionWhite = new ItemManager.Item("tellerel", "RB_TrophyLionWhite", "assets");
+            RB_TrophyLionWhite.Name.English("White Lion Trophy");
+            RB_TrophyLionWhite.Name.Spanish("Trofeo de León Blanco");
+            RB_TrophyLionWhite.Description.English("The legendary head of a white lion, a rare king of the plains.");
+            RB_TrophyLionWhite.Description.Spanish("La legendaria cabeza de un león blanco, un raro rey de las planicies.");
+            RB_TrophyLionWhite.Snapshot(1.3f);
+            var itemDrop47 = RB_TrophyLionWhite.Prefab.GetComponent<ItemDrop>();
             var shared47 = itemDrop47?.m_itemData?.m_shared;
             if (shared47 != null)
             {
@@ -2760,14 +2758,14 @@ namespace IxsaTo
             // ----------- PF_prefab_RB_Werewolf_taunt_howl
             var PF_prefab_RB_Werewolf_taunt_howl = ItemManager.PrefabManager.RegisterPrefab(ItemManager.PrefabManager.RegisterAssetBundle("tellerel", "assets"), "sfx_RB_Werewolf_taunt_haull", false);
 
-            // ----------- PF_prefab_sfx_RB_ARACHNEDEATH
-            var PF_prefab_RB_ARACHNEDEATHSFX = ItemManager.PrefabManager.RegisterPrefab(ItemManager.PrefabManager.RegisterAssetBundle("tellerel", "assets"), "sfx_arachne_alerted", false);
+            // ----------- PF_prefab_sfx_arachne_alerted
+            var PF_prefab_sfx_arachne_alerted = ItemManager.PrefabManager.RegisterPrefab(ItemManager.PrefabManager.RegisterAssetBundle("tellerel", "assets"), "sfx_arachne_alerted", false);
 
-            // ----------- PF_prefab_sfx_RB_ARACHNEDEATH1
-            var PF_prefab_RB_ARACHNEDEATHSFX1 = ItemManager.PrefabManager.RegisterPrefab(ItemManager.PrefabManager.RegisterAssetBundle("tellerel", "assets"), "sfx_arachne_death", false);
+            // ----------- PF_prefab_sfx_arachne_death
+            var PF_prefab_sfx_arachne_death = ItemManager.PrefabManager.RegisterPrefab(ItemManager.PrefabManager.RegisterAssetBundle("tellerel", "assets"), "sfx_arachne_death", false);
 
-            // ----------- PF_prefab_sfx_RB_ARACHNEDEATH2
-            var PF_prefab_RB_ARACHNEDEATHSFX2 = ItemManager.PrefabManager.RegisterPrefab(ItemManager.PrefabManager.RegisterAssetBundle("tellerel", "assets"), "sfx_arachne_idle", false);
+            // ----------- PF_prefab_sfx_arachne_idle
+            var PF_prefab_sfx_arachne_idle = ItemManager.PrefabManager.RegisterPrefab(ItemManager.PrefabManager.RegisterAssetBundle("tellerel", "assets"), "sfx_arachne_idle", false);
 
             // ----------- PF_prefab_sfx_DRAZGUL_taunt
             var PF_prefab_sfx_DRAZGUL_taunt = ItemManager.PrefabManager.RegisterPrefab(ItemManager.PrefabManager.RegisterAssetBundle("tellerel", "assets"), "sfx_DRAZGUL_taunt", false);
