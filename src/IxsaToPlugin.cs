@@ -2419,8 +2419,7 @@ namespace IxsaTo
             Beasitems.Register(this);
 
             SyrinoRugs.Register();
-            var assembly = Assembly.GetExecutingAssembly();
-            _harmony.PatchAll(assembly);
+            _harmony.PatchAll(Assembly.GetExecutingAssembly());
             // The watcher starts last so that no reload can run before every config field and
             // creature field is assigned. ReadConfigValues reads .Value on every entry and would
             // throw on one still unassigned.
